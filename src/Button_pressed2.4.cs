@@ -94,18 +94,18 @@ public partial class Button_pressed2 : MonoBehaviour
             
         if (VonSprache == "Franzoesich")
         {
-            MenueText1End2 = "Offlayn Kommunikator";
-            MenueText2End2 = "Osnovy";
-            MenueText3End2 = "Povsednevnaya zhizn'";
-            MenueText4End2 = "Byli v ?...";
-            MenueText5End2 = "Lyudi";
-            MenueText6End2 = "Kraynyaya neobkhodimost'";
-            MenueText7End2 = "Politsiya";
-            MenueText8End2 = "Pokupka";
-            MenueText9End2 = "Uvolit'sya";
+            MenueText1End2 = "Communicateur hors ligne";
+            MenueText2End2 = "Les bases";
+            MenueText3End2 = "Vie quotidienne";
+            MenueText4End2 = "Où est ?...";
+            MenueText5End2 = "Gens";
+            MenueText6End2 = "Urgence";
+            MenueText7End2 = "Police";
+            MenueText8End2 = "Achats";
+            MenueText9End2 = "Quitter";
 
-            MenueText10End2 = "Sotrudnik";
-            MenueText11End2 = "Rabotodatel'";
+            MenueText10End2 = "Employé";
+            MenueText11End2 = "Employeur";
         }
 
         if (VonSprache == "Italien")

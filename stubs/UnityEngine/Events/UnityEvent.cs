@@ -1,0 +1,21 @@
+// Stand-in for the Unity engine: a parameterless event such as a button's onClick.
+using System.Collections.Generic;
+
+namespace UnityEngine.Events {
+
+	public delegate void UnityAction();
+
+	public class UnityEvent {
+		private readonly List<UnityAction> listeners = new List<UnityAction>();
+
+		public void AddListener(UnityAction call) {
+			listeners.Add(call);
+		}
+
+		public void Invoke() {
+			foreach (UnityAction call in listeners.ToArray()) {
+				call();
+			}
+		}
+	}
+}

@@ -155,7 +155,7 @@ public class Program {
 	/// <summary>
 	/// One frame: Update on every script; a key held for this frame is let go after it.
 	/// </summary>
-	public void Frame() {
+	void Frame() {
 		foreach (GameObject o in scripted) {
 			Send(o, "Update");
 		}

@@ -83,7 +83,9 @@ public class ADMOB_SCRIPT : MonoBehaviour
 	
 		public void Interstitial_Admob_jetzt ()
 		{
+				if (interstitial.IsLoaded ()) {
 				interstitial.Show ();
 				RequestInterstitial ();
+				}
 		}
 	}

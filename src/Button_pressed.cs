@@ -35,9 +35,8 @@ public class Button_pressed : MonoBehaviour
         // Requires a Button on the same GameObject; otherwise myButton is null and AddListener
         // throws.
         myButton = GetComponent<Button>();
-        myButton.onClick.AddListener(() => {
-            ChangeTarget();
-        });
+        myButton.onClick.RemoveListener(ChangeTarget);
+        myButton.onClick.AddListener(ChangeTarget);
 
 	
 
@@ -93,12 +92,12 @@ public class Button_pressed : MonoBehaviour
             // An object whose tag is not Frage1 to Frage11 just restores English on click.
             if (gameObject.CompareTag("Frage1") == true)
             {
-                targetText1.text = "Ja";
+                targetText1.text = "Hallo";
 	    
             }
             if (gameObject.CompareTag("Frage2") == true)
             {
-                targetText2.text = "Ja";
+                targetText2.text = "Bitte";
 	    
             }
             if (gameObject.CompareTag("Frage3") == true)

@@ -25,7 +25,7 @@ public class Zurueck : MonoBehaviour
 	public void jetzt()
 	{
 		// Jumps the list back to a fixed anchored vertical offset.
-		scroll2.anchoredPosition = new Vector2 (scroll2.position.x, -4276.799f);
+		scroll2.anchoredPosition = new Vector2 (scroll2.anchoredPosition.x, -4276.799f);
 		}
 
 

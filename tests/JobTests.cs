@@ -97,6 +97,11 @@ public class JobTests {
 		scene.Run("click Russisch3");
 		Assert.Equal("Spasibo", Label(scene, "Basic/targetText3"));
 
+		scene.Run("click Deutsch1");
+		Assert.Equal("Hallo", Label(scene, "Basic/targetText1"));
+		scene.Run("click Deutsch2");
+		Assert.Equal("Bitte", Label(scene, "Basic/targetText2"));
+
 		scene.Run("click Deutsch4");
 		Assert.Equal("Aufwiedersehen", Label(scene, "Basic/targetText4"));
 		Assert.Equal("Test", Label(scene, "Basic/targetText3"));
@@ -155,10 +160,12 @@ public class JobTests {
 	[Fact]
 	public void TheListGoesBackToTheTop() {
 		Program scene = Started();
-		scene.Find("Content").transform.position = new Vector3(12, 300, 0);
+		RectTransform content = scene.Find("Content").GetComponent<RectTransform>();
+		content.anchoredPosition = new Vector2(12, 300);
+		content.position = new Vector3(540, 960, 0);
 		scene.Run("List.jetzt");
 
-		Vector2 anchored = scene.Find("Content").GetComponent<RectTransform>().anchoredPosition;
+		Vector2 anchored = content.anchoredPosition;
 		Assert.Equal(12f, anchored.x);
 		Assert.Equal(-4276.799f, anchored.y);
 	}

@@ -186,8 +186,7 @@ public class Program {
 				} else if (field.FieldType == typeof(Image)) {
 					part.AddComponent<Image>();
 				} else {
-					GameObject tile = part;
-					Show(name, () => tile.activeSelf ? "shown" : "hidden").tile = true;
+					Show(name, () => part.activeSelf ? "shown" : "hidden").tile = true;
 				}
 			}
 			if (field.FieldType == typeof(GameObject)) {
